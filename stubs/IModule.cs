@@ -1,0 +1,10 @@
+/*
+ * Stand-in for Prism's IModule, which no registry here serves: the module loader calls Initialize.
+ */
+namespace Microsoft.Practices.Prism.Modularity
+{
+    public interface IModule
+    {
+        void Initialize();
+    }
+}
