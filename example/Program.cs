@@ -8,7 +8,7 @@ using Client.Infrastructure.Configurations;
 using Client.Infrastructure.ServiceInterface;
 using Microsoft.Practices.Unity;
 
-AppConfigurationManager.App = (AppEnum)Enum.Parse(typeof(AppEnum), args[0]);
+AppConfigurationManager.App = Enum.Parse<AppEnum>(args[0]);
 var container = new UnityContainer();
 container.Resolve<QUATAZAAgentModule>().Initialize();
 var config = container.Resolve<IClientConfigurationContainer>();
